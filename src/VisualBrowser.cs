@@ -139,8 +139,8 @@ namespace Browser
 			int nh;
 			int dx;
 			int dy;
-			// One scratch bitmap is reused for every file. ImageList.Images.Add stores its own
-			// copy, so the bitmap can be redrawn for the next file.
+			// One scratch bitmap is reused for every file. Each image list is handed a copy of it,
+			// so the bitmap can be redrawn for the next file.
 			Bitmap bitmap, MyBitmap = new Bitmap(imagesize, imagesize);
 			Image ImageFromList;
 			Image thumb;
@@ -160,7 +160,7 @@ namespace Browser
 			ListView1.BeginUpdate();
 			SomeDirInfo MyDirInfo = default(SomeDirInfo);
 			int i = 0;
-			while (File != "")
+			while (File != null && File != "")
 			{
 				// GetAttr must equal Directory exactly, so a folder with any other attribute set
 				// (hidden, read-only, archive) is left out of the list.
@@ -188,7 +188,7 @@ namespace Browser
 			File = FileSystem.Dir("*.*", FileAttribute.Normal);
 			progress = 0L;
 			ListView1.BeginUpdate();
-			while (File != "")
+			while (File != null && File != "")
 			{
 				// This bar only shows activity, not real progress: it counts 0 to 100 and then
 				// wraps back to 0.
@@ -258,8 +258,8 @@ namespace Browser
 						}
 					}
 
-					ImageList1.Images.Add(MyBitmap);
-					ImageList2.Images.Add(MyBitmap);
+					ImageList1.Images.Add(new Bitmap(MyBitmap));
+					ImageList2.Images.Add(new Bitmap(MyBitmap));
 					ListView1.Items.Add(File, i);
 					// These group indexes follow the order of the groups added in the designer: 0
 					// Folders, then Bmp, Gif, Jpg, Xif, Png, Tif, tga, and 8 Volumes.
@@ -316,15 +316,17 @@ namespace Browser
 			{
 			}
 			tempdir = tempdir + "\\VThumbs\\";
-			// Thumbnail cache key: current folder plus file name with ':' and '\' turned into '_',
-			// so every folder gets its own flat file in VThumbs. For example, C:\Pics\a.jpg
+			// Thumbnail cache key: current folder plus file name with ':', '\' and '/' turned into
+			// '_', so every folder gets its own flat file in VThumbs. For example, C:\Pics\a.jpg
 			// becomes VThumbs\C__Pics_a.jpg. LoadThumb, SaveThumb and DeleteThumb build the same
 			// key, so a change here must be made in all four.
 			string FileDir = System.IO.Directory.GetCurrentDirectory() + "\\";
 			FileDir = FileDir.Replace(":", "_");
 			FileDir = FileDir.Replace("\\", "_");
+			FileDir = FileDir.Replace("/", "_");
 			filename = filename.Replace(":", "_");
 			filename = filename.Replace("\\", "_");
+			filename = filename.Replace("/", "_");
 			filename = tempdir + FileDir + filename;
 			if (My.MyProject.Computer.FileSystem.FileExists(filename))
 			{
@@ -340,13 +342,16 @@ namespace Browser
 			string FileDir = System.IO.Directory.GetCurrentDirectory() + "\\";
 			FileDir = FileDir.Replace(":", "_");
 			FileDir = FileDir.Replace("\\", "_");
+			FileDir = FileDir.Replace("/", "_");
 			filename = filename.Replace(":", "_");
 			filename = filename.Replace("\\", "_");
+			filename = filename.Replace("/", "_");
 			filename = tempdir + FileDir + filename;
 
 			// Image.FromFile keeps the cache file locked until the image is disposed, so the
-			// caller disposes it right after drawing.
-			return Image.FromFile(filename);
+			// caller disposes it right after drawing. System.Drawing is handed '/' for '\', since
+			// MONO_IOMAP does not map the paths it opens.
+			return Image.FromFile(filename.Replace("\\", "/"));
 		}
 
 		public void SaveThumb(string filename, Image MyImage)
@@ -358,20 +363,21 @@ namespace Browser
 			string FileDir = System.IO.Directory.GetCurrentDirectory() + "\\";
 			FileDir = FileDir.Replace(":", "_");
 			FileDir = FileDir.Replace("\\", "_");
+			FileDir = FileDir.Replace("/", "_");
 			filename = filename.Replace(":", "_");
 			filename = filename.Replace("\\", "_");
-			// The thumbnail is saved as a 16-bit 565 bitmap, which keeps the files small and drops
-			// any alpha channel.
-			bitmap = new Bitmap(MyImage.Width, MyImage.Height, System.Drawing.Imaging.PixelFormat.Format16bppRgb565);
+			filename = filename.Replace("/", "_");
+			// The thumbnail is saved as a 24-bit RGB bitmap, which drops any alpha channel.
+			bitmap = new Bitmap(MyImage.Width, MyImage.Height, System.Drawing.Imaging.PixelFormat.Format24bppRgb);
 			g = Graphics.FromImage(bitmap);
 			g.DrawImage(MyImage, 0, 0);
 
 			filename = tempdir + FileDir + filename;
 			// A failed save is ignored, so the thumbnail is simply rebuilt the next time this
-			// folder is listed.
+			// folder is listed. As in LoadThumb, System.Drawing is handed '/' for '\'.
 			try
 			{
-				bitmap.Save(filename, System.Drawing.Imaging.ImageFormat.Bmp);
+				bitmap.Save(filename.Replace("\\", "/"), System.Drawing.Imaging.ImageFormat.Bmp);
 			}
 			catch (Exception ex)
 			{
@@ -385,8 +391,10 @@ namespace Browser
 			string FileDir = System.IO.Directory.GetCurrentDirectory() + "\\";
 			FileDir = FileDir.Replace(":", "_");
 			FileDir = FileDir.Replace("\\", "_");
+			FileDir = FileDir.Replace("/", "_");
 			filename = filename.Replace(":", "_");
 			filename = filename.Replace("\\", "_");
+			filename = filename.Replace("/", "_");
 			filename = tempdir + FileDir + filename;
 
 
@@ -419,11 +427,11 @@ namespace Browser
 
 			foreach (System.IO.DriveInfo d in MyDrives)
 			{
-				// A drive that is not ready throws on VolumeLabel or TotalSize. Because i only
-				// advances after a full success, a drive that fails partway still leaves behind an
-				// image, and maybe an item, at index i.
+				// A drive that is not ready throws on VolumeLabel or TotalSize. Both are read before
+				// anything is added, so a drive that fails adds nothing and i stays in step.
 				try{
 				File = d.VolumeLabel + " (" + d.Name + ")";
+				long volumesize = d.TotalSize;
 				ImageList1.Images.Add(HardDriveImage.Image);
 				ImageList2.Images.Add(HardDriveImage.Image);
 				ListView1.Items.Add(File, i);
@@ -433,7 +441,7 @@ namespace Browser
 				// double-click.
 				MyDirInfo.filename = d.Name;
 				MyDirInfo.volume = d.VolumeLabel;
-				MyDirInfo.volumesize = d.TotalSize;
+				MyDirInfo.volumesize = volumesize;
 				MyDirInfo.attribute = 0;
 				ListView1.Items[i].Tag = MyDirInfo;
 
@@ -448,6 +456,58 @@ namespace Browser
 
 		private void ListView1_DoubleClick(object sender, System.EventArgs e)
 		{
+		}
+
+		private void ListView1_SelectedIndexChanged(object sender, System.EventArgs e)
+		{
+			// The Information panel shows the first selected item: its picture and name, with the
+			// size of a file, or the label and total size of a volume.
+			if (ListView1.SelectedItems.Count == 0)
+			{
+				Label4.Text = "...";
+				PictureBox2.Image = null;
+				return;
+			}
+			ListViewItem item = ListView1.SelectedItems[0];
+			SomeDirInfo MyDirInfo = item.Tag == null ? default(SomeDirInfo) : (SomeDirInfo)item.Tag;
+			PictureBox2.Image = ImageList1.Images[item.ImageIndex];
+			if (MyDirInfo.attribute == 0)
+			{
+				Label4.Text = item.Text + "\r\n" + MyDirInfo.volume + "\r\n" + Strings.Format(MyDirInfo.volumesize / 1048576L, "#,0") + " MB";
+			}
+			else if (MyDirInfo.attribute == 2)
+			{
+				Label4.Text = item.Text + "\r\n" + Strings.Format(FileSystem.FileLen(item.Text), "#,0") + " bytes";
+			}
+			else
+			{
+				Label4.Text = item.Text;
+			}
+		}
+
+		private void ListView1_AfterLabelEdit(object sender, System.Windows.Forms.LabelEditEventArgs e)
+		{
+			// This ends the in-place edit that "Rename" starts. If the file or folder can't be
+			// renamed on disk, the edit is cancelled, so the list keeps the old name.
+			ListViewItem item = ListView1.Items[e.Item];
+			string oldName = item.Text;
+			if (string.IsNullOrEmpty(e.Label) || e.Label == oldName)
+			{
+				return;
+			}
+			try
+			{
+				FileSystem.Rename(oldName, e.Label);
+			}
+			catch (Exception ex)
+			{
+				e.CancelEdit = true;
+				return;
+			}
+			DeleteThumb(oldName);
+			SomeDirInfo MyDirInfo = (SomeDirInfo)item.Tag;
+			MyDirInfo.filename = e.Label;
+			item.Tag = MyDirInfo;
 		}
 
 		private void ListView1_DragDrop(object sender, System.Windows.Forms.DragEventArgs e)
@@ -690,10 +750,9 @@ namespace Browser
 			{
 				try
 				{
-					// This first changes to the drive and then to its root, so the listing starts
-					// at the top of the volume.
-					FileSystem.ChDrive(MyFileName);
-					FileSystem.ChDir("\\");
+					// filename is the volume's root path, so the listing starts at the top of the
+					// volume.
+					FileSystem.ChDir(MyFileName);
 				}
 				catch (Exception ex)
 				{
