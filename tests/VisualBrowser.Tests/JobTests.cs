@@ -130,6 +130,8 @@ namespace VisualBrowser.Tests
 				Assert.Equal(b.ListView1.Items.Count, b.ImageList1.Images.Count);
 
 				ListViewItem root = b.ListView1.Items.Cast<ListViewItem>().First(i => ((SomeDirInfo)i.Tag).filename == "/");
+				root.Selected = true;
+				Assert.EndsWith(" MB", b.Label4.Text);
 				DoubleClick(b, root.Text);
 				Assert.Equal("/", Directory.GetCurrentDirectory());
 				Assert.Equal("/", b.ToolStripTextBox2.Text);
