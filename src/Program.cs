@@ -8,6 +8,7 @@ namespace Browser
 		[STAThread]
 		static void Main()
 		{
+			Application.EnableVisualStyles();
 			Application.Run(new VisualBrowser());
 		}
 	}

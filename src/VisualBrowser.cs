@@ -487,17 +487,27 @@ namespace Browser
 
 		private void ListView1_AfterLabelEdit(object sender, System.Windows.Forms.LabelEditEventArgs e)
 		{
-			// This ends the in-place edit that "Rename" starts. If the file or folder can't be
-			// renamed on disk, the edit is cancelled, so the list keeps the old name.
+			// This ends the in-place edit that "Rename" starts. A cancelled edit has no label and
+			// may come while the list is cleared, so it returns first. If the file or folder can't
+			// be renamed on disk, the edit is cancelled, so the list keeps the old name.
+			if (string.IsNullOrEmpty(e.Label))
+			{
+				return;
+			}
+			// Mono's edit box keeps the Enter that ends the edit as a trailing line break. Such a
+			// label is cancelled, so that it doesn't become the item's text, and the name is put
+			// there below.
+			string newName = e.Label.TrimEnd('\r', '\n');
+			e.CancelEdit = newName != e.Label;
 			ListViewItem item = ListView1.Items[e.Item];
 			string oldName = item.Text;
-			if (string.IsNullOrEmpty(e.Label) || e.Label == oldName)
+			if (newName == "" || newName == oldName)
 			{
 				return;
 			}
 			try
 			{
-				FileSystem.Rename(oldName, e.Label);
+				FileSystem.Rename(oldName, newName);
 			}
 			catch (Exception ex)
 			{
@@ -506,8 +516,12 @@ namespace Browser
 			}
 			DeleteThumb(oldName);
 			SomeDirInfo MyDirInfo = (SomeDirInfo)item.Tag;
-			MyDirInfo.filename = e.Label;
+			MyDirInfo.filename = newName;
 			item.Tag = MyDirInfo;
+			if (e.CancelEdit)
+			{
+				item.Text = newName;
+			}
 		}
 
 		private void ListView1_DragDrop(object sender, System.Windows.Forms.DragEventArgs e)

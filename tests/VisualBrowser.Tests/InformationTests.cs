@@ -1,5 +1,6 @@
 using System.Drawing;
 using System.IO;
+using System.Linq;
 using System.Windows.Forms;
 using Xunit;
 using SomeDirInfo = Browser.VisualBrowser.SomeDirInfo;
@@ -50,6 +51,17 @@ namespace VisualBrowser.Tests
 				Assert.False(File.Exists(P("a.bmp")));
 				Assert.True(File.Exists(P("c.bmp")));
 				Assert.Equal("c.bmp", ((SomeDirInfo)item.Tag).filename);
+
+				// Mono's edit box keeps the Enter that ends the edit as a line feed.
+				ListViewItem other = Item(b, "b.bmp");
+				Raise(b.ListView1, "OnAfterLabelEdit", new LabelEditEventArgs(other.Index, "d.bmp\n"));
+				Assert.True(File.Exists(P("d.bmp")));
+				Assert.Equal("d.bmp", other.Text);
+
+				// Relisting cancels an open edit.
+				b.ListView1.Items[1].BeginEdit();
+				Raise(b.ListView1, "OnKeyUp", new KeyEventArgs(Keys.F5));
+				Assert.Equal(new[] { "c.bmp", "d.bmp" }, Names(b).OrderBy(n => n));
 			});
 		}
 	}
