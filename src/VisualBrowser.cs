@@ -726,6 +726,8 @@ namespace Browser
 				DragedFiles[i] = FileSystem.CurDir() + "\\" + DragedFiles[i];
 			}
 			dataObj = new DataObject(DataFormats.FileDrop, DragedFiles);
+			// Ends an in-place edit that the press on a selected item opened, before the drag starts.
+			ListView1.Focus();
 			ListView1.DoDragDrop(dataObj, DragDropEffects.Copy | DragDropEffects.Move);
 		}
 
