@@ -717,6 +717,8 @@ namespace Browser
 		{
 			int i;
             DataObject dataObj;
+			// Selects the dragged item again, since a press on a selected item may have unselected it.
+			((ListViewItem)e.Item).Selected = true;
 			// The drag carries full paths, since the list items hold only names relative to the
 			// current directory.
 			string[] DragedFiles = new string[ListView1.SelectedItems.Count - 1 + 1];
