@@ -295,6 +295,8 @@ namespace Browser
 			ToolStripProgressBar1.Value = 0;
 			ToolStripStatusLabel1.Text = "";
 			this.Cursor = Cursors.Default;
+			g.Dispose();
+			MyBitmap.Dispose();
 		}
 
 		private bool ThumbExists(string filename)
@@ -371,6 +373,7 @@ namespace Browser
 			bitmap = new Bitmap(MyImage.Width, MyImage.Height, System.Drawing.Imaging.PixelFormat.Format24bppRgb);
 			g = Graphics.FromImage(bitmap);
 			g.DrawImage(MyImage, 0, 0);
+			g.Dispose();
 
 			filename = tempdir + FileDir + filename;
 			// A failed save is ignored, so the thumbnail is simply rebuilt the next time this
@@ -382,6 +385,7 @@ namespace Browser
 			catch (Exception ex)
 			{
 			}
+			bitmap.Dispose();
 		}
 
 		public void DeleteThumb(string filename)
@@ -966,8 +970,11 @@ namespace Browser
 			h = Label1.Height;
 			// The header is owner-painted on the form's background. Tag "+" means collapsed and
 			// shows the plus icon; anything else shows the minus icon.
-			e.Graphics.FillRectangle(new SolidBrush(this.BackColor), 0, 0, w - 1, h - 1);
-			e.Graphics.DrawString(Label1.Text, Label1.Font, new SolidBrush(dogwaffleforgroundcolor), 20, 4);
+			SolidBrush BackBrush = new SolidBrush(this.BackColor), TextBrush = new SolidBrush(dogwaffleforgroundcolor);
+			e.Graphics.FillRectangle(BackBrush, 0, 0, w - 1, h - 1);
+			e.Graphics.DrawString(Label1.Text, Label1.Font, TextBrush, 20, 4);
+			BackBrush.Dispose();
+			TextBrush.Dispose();
 			if (Operators.ConditionalCompareObjectEqual(Label1.Tag, "+", false))
 			{
 				e.Graphics.DrawImage(this.Plusbitmap, new Point(2, 4));
@@ -983,8 +990,11 @@ namespace Browser
 			int w, h;
 			w = Label2.Width;
 			h = Label2.Height;
-			e.Graphics.FillRectangle(new SolidBrush(this.BackColor), 0, 0, w - 1, h - 1);
-			e.Graphics.DrawString(Label2.Text, Label2.Font, new SolidBrush(dogwaffleforgroundcolor), 20, 4);
+			SolidBrush BackBrush = new SolidBrush(this.BackColor), TextBrush = new SolidBrush(dogwaffleforgroundcolor);
+			e.Graphics.FillRectangle(BackBrush, 0, 0, w - 1, h - 1);
+			e.Graphics.DrawString(Label2.Text, Label2.Font, TextBrush, 20, 4);
+			BackBrush.Dispose();
+			TextBrush.Dispose();
 			if (Operators.ConditionalCompareObjectEqual(Label2.Tag, "+", false))
 			{
 				e.Graphics.DrawImage(this.Plusbitmap, new Point(2, 4));
@@ -1000,8 +1010,11 @@ namespace Browser
 			int w, h;
 			w = Label3.Width;
 			h = Label3.Height;
-			e.Graphics.FillRectangle(new SolidBrush(this.BackColor), 0, 0, w - 1, h - 1);
-			e.Graphics.DrawString(Label3.Text, Label3.Font, new SolidBrush(dogwaffleforgroundcolor), 20, 4);
+			SolidBrush BackBrush = new SolidBrush(this.BackColor), TextBrush = new SolidBrush(dogwaffleforgroundcolor);
+			e.Graphics.FillRectangle(BackBrush, 0, 0, w - 1, h - 1);
+			e.Graphics.DrawString(Label3.Text, Label3.Font, TextBrush, 20, 4);
+			BackBrush.Dispose();
+			TextBrush.Dispose();
 			if (Operators.ConditionalCompareObjectEqual(Label3.Tag, "+", false))
 			{
 				e.Graphics.DrawImage(this.Plusbitmap, new Point(2, 4));
