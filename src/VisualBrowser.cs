@@ -921,11 +921,11 @@ namespace Browser
 		private void LinkLabel1_LinkClicked(object sender, System.Windows.Forms.LinkLabelLinkClickedEventArgs e)
 		{
 			// With more than one item selected, the batch dialog is opened; with one, the name is
-			// edited in place. A dialog result of 1 (OK) triggers a rescan.
+			// edited in place. A dialog result of OK triggers a rescan.
 			if (ListView1.SelectedItems.Count > 1)
 			{
-				int result = (int) My.MyProject.Forms.BatchRename.ShowDialog(this);
-				if (result == 1)
+				DialogResult result = My.MyProject.Forms.BatchRename.ShowDialog(this);
+				if (result == DialogResult.OK)
 				{
 					PopulateFolder();
 				}
@@ -941,8 +941,8 @@ namespace Browser
 			if (ListView1.SelectedItems.Count == 0)
 				return;
 			ListView1.SelectedItems[0].EnsureVisible();
-			int result = (int) My.MyProject.Forms.Convert.ShowDialog(this);
-			if (result == 1)
+			DialogResult result = My.MyProject.Forms.Convert.ShowDialog(this);
+			if (result == DialogResult.OK)
 			{
 				PopulateFolder();
 			}
@@ -956,8 +956,8 @@ namespace Browser
 
 		private void MultiDelete()
 		{
-			int result = (int) My.MyProject.Forms.Delete.ShowDialog(this);
-			if (result == 1)
+			DialogResult result = My.MyProject.Forms.Delete.ShowDialog(this);
+			if (result == DialogResult.OK)
 			{
 				PopulateFolder();
 			}
