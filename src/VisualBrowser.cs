@@ -725,7 +725,7 @@ namespace Browser
 			((ListViewItem)e.Item).Selected = true;
 			// The drag carries full paths, since the list items hold only names relative to the
 			// current directory.
-			string[] DragedFiles = new string[ListView1.SelectedItems.Count - 1 + 1];
+			string[] DragedFiles = new string[ListView1.SelectedItems.Count];
 			for (i = 0; i <= ListView1.SelectedItems.Count - 1; i++)
 			{
 				DragedFiles[i] = ListView1.SelectedItems[i].Text;
@@ -829,7 +829,7 @@ namespace Browser
 			// indexes still to visit.
 			if ((e.Action == DragAction.Drop) & DragedOffControll & (lasteffect == DragDropEffects.Move))
 			{
-				for (int i = ListView1.SelectedItems.Count - 1; i >= 0; i += -1)
+				for (int i = ListView1.SelectedItems.Count - 1; i >= 0; i--)
 				{
 					ListView1.Items.Remove(ListView1.SelectedItems[i]);
 				}
@@ -1041,7 +1041,7 @@ namespace Browser
 			}
 			else
 			{
-				for (i = Panel1Height; i >= 32; i += -1)
+				for (i = Panel1Height; i >= 32; i--)
 				{
 					this.TableLayoutPanel1.RowStyles[0].Height = i;
 					Application.DoEvents();
@@ -1153,7 +1153,7 @@ namespace Browser
 			// after them is rebuilt from the file.
 			if (ToolStripDropDownButton.DropDownItems.Count > 3)
 			{
-				for (i = ToolStripDropDownButton.DropDownItems.Count - 1; i >= 2; i += -1)
+				for (i = ToolStripDropDownButton.DropDownItems.Count - 1; i >= 2; i--)
 				{
 					ToolStripDropDownButton.DropDownItems.Remove(ToolStripDropDownButton.DropDownItems[i]);
 				}
@@ -1197,7 +1197,7 @@ namespace Browser
 			// The favorites are the menu entries after the first two, so the count excludes "Add
 			// favorite" and the separator.
 			count = ToolStripDropDownButton.DropDownItems.Count - 2;
-			mystring = new string[count - 1 + 1];
+			mystring = new string[count];
 			for (i = 0; i <= count - 1; i++)
 			{
 				mystring[i] = ToolStripDropDownButton.DropDownItems[i + 2].Text;
@@ -1314,7 +1314,7 @@ namespace Browser
 			}
 			else
 			{
-				for (i = Panel2Height; i >= 32; i += -1)
+				for (i = Panel2Height; i >= 32; i--)
 				{
 					this.TableLayoutPanel1.RowStyles[1].Height = i;
 					Application.DoEvents();
@@ -1338,7 +1338,7 @@ namespace Browser
 			}
 			else
 			{
-				for (i = Panel3height; i >= 32; i += -1)
+				for (i = Panel3height; i >= 32; i--)
 				{
 					this.TableLayoutPanel1.RowStyles[2].Height = i;
 					Application.DoEvents();
