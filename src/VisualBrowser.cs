@@ -141,7 +141,7 @@ namespace Browser
 			int dy;
 			// One scratch bitmap is reused for every file. Each image list is handed a copy of it,
 			// so the bitmap can be redrawn for the next file.
-			Bitmap bitmap, MyBitmap = new Bitmap(imagesize, imagesize);
+			Bitmap MyBitmap = new Bitmap(imagesize, imagesize);
 			Image ImageFromList;
 			Image thumb;
 
@@ -226,8 +226,7 @@ namespace Browser
 						{
 							// If decoding throws, the placeholder picture is thumbnailed instead,
 							// and it gets cached like any other image.
-							bitmap = new Bitmap(CantLoadImage.Image);
-							ImageFromList = bitmap;
+							ImageFromList = new Bitmap(CantLoadImage.Image);
 						}
 						try
 						{
@@ -1274,8 +1273,7 @@ namespace Browser
 			// PopulateFolder catches them.
 			if (Strings.LCase(Filename).EndsWith(".tga"))
 			{
-				Bitmap bitmap = Targa.LoadTarga(Filename);
-				return bitmap;
+				return Targa.LoadTarga(Filename);
 			}
 			else
 			{
